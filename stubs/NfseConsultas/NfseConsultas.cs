@@ -80,18 +80,17 @@ namespace stub_wellatro23
             MemoryStream output = new MemoryStream();
             using (XmlWriter writer = XmlWriter.Create(output, new XmlWriterSettings { Encoding = new UTF8Encoding(false) })) {
                 writer.WriteStartElement("soap", "Envelope", Soap);
+                if (fault == null && header != null) {
+                    header.WriteTo(writer);
+                }
+                writer.WriteStartElement("Body", Soap);
                 if (fault == null) {
-                    if (header != null) {
-                        header.WriteTo(writer);
-                    }
-                    writer.WriteStartElement("Body", Soap);
                     writer.WriteStartElement(operation + "Response", Tempuri);
                     // The service names the answer of ConsultarNfsePorFaixa ConsultarNfseResult, as the proxy's [return:] says.
                     string result = operation == "ConsultarNfsePorFaixa" ? "ConsultarNfseResult" : operation + "Result";
                     writer.WriteElementString(result, Tempuri, xmlEnvio);
                 }
                 else {
-                    writer.WriteStartElement("Body", Soap);
                     writer.WriteStartElement("Fault", Soap);
                     writer.WriteElementString("faultcode", "soap:Client");
                     writer.WriteElementString("faultstring", fault);

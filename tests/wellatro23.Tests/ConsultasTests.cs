@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Web.Services.Protocols;
 using proxy_wellatro23;
 using stub_wellatro23;
